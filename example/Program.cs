@@ -1,4 +1,4 @@
-// Does the loader's and the game's part: loads the plug-in, then plays each word of the command line.
+// Does the loader's and the game's part: loads the plug-in, then plays each word given.
 using System.Reflection;
 using OldMapAmbience;
 using UnityEngine;

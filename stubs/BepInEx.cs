@@ -1,4 +1,4 @@
-// Stand-in for BepInEx 6's IL2CPP plug-in API: only what the plug-in uses.
+// Stand-in for BepInEx 6's IL2CPP plug-in API.
 namespace BepInEx
 {
     public class BepInPlugin : Attribute

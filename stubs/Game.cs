@@ -1,4 +1,4 @@
-// Stand-in for the game's own classes that the plug-in uses.
+// Stand-in for the game's own classes.
 using System.Runtime.CompilerServices;
 using GameData;
 

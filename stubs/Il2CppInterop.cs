@@ -1,4 +1,4 @@
-// Stand-in for Il2CppInterop's class injector: records the types registered with the IL2CPP runtime.
+// Stand-in for Il2CppInterop's class injector.
 namespace Il2CppInterop.Runtime.Injection
 {
     public static class ClassInjector

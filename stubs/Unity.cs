@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the plug-in calls.
+// Stand-in for the Unity engine.
 using Il2CppInterop.Runtime.Injection;
 
 namespace UnityEngine
