@@ -33,6 +33,7 @@ namespace OldMapAmbience.Patches
         [HarmonyPatch(nameof(StartMainGame.Start))]
         static void Postfix()
         {
+            OldMapAmbEntry.OnMainGameStarted();
         }
     }
 }
