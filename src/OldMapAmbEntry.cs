@@ -15,7 +15,7 @@ namespace OldMapAmbience
     public class OldMapAmbEntry : BasePlugin
     {
  
-        private Harmony harmonyeeznuts;
+        private Harmony harmony;
         public static OldMapAmbEntry Singleton;
 
         private GameObject Gobject;
@@ -24,8 +24,8 @@ namespace OldMapAmbience
         {
             // PatchAll applies every Harmony patch class in this assembly, including the map
             // toggle postfix.
-            harmonyeeznuts = new Harmony("OldMapEntry");
-            harmonyeeznuts.PatchAll();
+            harmony = new Harmony("OldMapEntry");
+            harmony.PatchAll();
 
             // The controller must be registered with the IL2CPP runtime before AddComponent can
             // create it.
