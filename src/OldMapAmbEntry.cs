@@ -46,7 +46,7 @@ namespace OldMapAmbience
             // object reference.
             Singleton.Gobject = new GameObject();
 
-            var ambctrl = Singleton.Gobject.AddComponent<MapAmbienceVolumeController>();
+            Singleton.Gobject.AddComponent<MapAmbienceVolumeController>();
 
             // Keeps the controller object alive across scene loads.
             GameObject.DontDestroyOnLoad(Singleton.Gobject);
